@@ -1,5 +1,4 @@
-// Stand-in for Xceed's list box assembly (Xceed.Wpf.ListBox), which no registry serves:
-// only the types and members that the Office 2007 theme dictionaries use.
+// Stand-in for Xceed's list box assembly (Xceed.Wpf.ListBox): only what the themes use.
 using System.Windows;
 
 namespace Xceed.Wpf.ListBox.Themes
